@@ -24,6 +24,10 @@ namespace Basics
         public new partial class MetaTASPLib : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TASPLib sınıf referansı.
+            /// </summary>
+            public static MetaTASPLib Instance;
+            /// <summary>
             /// TASPLib Objesi
             /// </summary>
             public MetaTASPLib()

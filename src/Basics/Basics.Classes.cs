@@ -25,6 +25,10 @@ namespace Basics
         public new partial class MetaTNetException : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TNetException sınıf referansı.
+            /// </summary>
+            public static MetaTNetException Instance;
+            /// <summary>
             /// TNetException Objesi
             /// </summary>
             public MetaTNetException()
@@ -85,6 +89,41 @@ namespace Basics
                 return result;
             }
         }
+
+        /// <summary>
+        /// TNetException nesnesini oluşturur.
+        /// </summary>
+        public TNetException() : base()
+        {
+        }
+        /// <summary>
+        /// TNetException nesnesini mesajla oluşturur.
+        /// </summary>
+        public TNetException(string message) : base(message)
+        {
+        }
+        /// <summary>
+        /// TNetException nesnesini mesaj ve iç hatayla oluşturur.
+        /// </summary>
+        public TNetException(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+        /// <summary>
+        /// TNetException nesnesini mesaj, kaynak sayfa ve buton başlığıyla oluşturur.
+        /// </summary>
+        public TNetException(string Msg, string SrcPage, string BtnCap) : base(Msg)
+        {
+            this.SrcPage = SrcPage;
+            this.BtnCap = BtnCap;
+        }
+        /// <summary>
+        /// Hatanın oluştuğu kaynak sayfa.
+        /// </summary>
+        public string SrcPage { get; }
+        /// <summary>
+        /// Hata ekranındaki butonun başlığı.
+        /// </summary>
+        public string BtnCap { get; }
     }
     #endregion
     #region THolidayInfo
@@ -100,6 +139,10 @@ namespace Basics
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTHolidayInfo : Borland.Delphi.__na21253d601aa31a4612b438b
         {
+            /// <summary>
+            /// THolidayInfo sınıf referansı.
+            /// </summary>
+            public static MetaTHolidayInfo Instance;
             /// <summary>
             /// THolidayInfo Objesi
             /// </summary>

@@ -20,6 +20,10 @@ namespace Basics
         public new partial class MetaTHTMLLib : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// THTMLLib sınıf referansı.
+            /// </summary>
+            public static MetaTHTMLLib Instance;
+            /// <summary>
             /// THTMLLib Objesi
             /// </summary>
             public MetaTHTMLLib()

@@ -23,6 +23,10 @@ namespace Business
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]        
         public partial class MetaTIKWebBsnBase : Borland.Delphi.__na21253d601aa31a4612b438b
         {
+            /// <summary>
+            /// TIKWebBsnBase sınıf referansı.
+            /// </summary>
+            public static MetaTIKWebBsnBase Instance;
            
             /// <summary>
             /// TIKWebBsnBase Objesi
@@ -54,6 +58,24 @@ namespace Business
 				return result;
 			    }
 		}
+        /// <summary>
+        /// TIKWebBsnBase nesnesini veri erişim nesnesiyle oluşturur.
+        /// </summary>
+        public TIKWebBsnBase(TIKWebAccessBase IKWebAccess)
+        {
+            this.IKWebAccess = IKWebAccess;
+        }
+        /// <summary>
+        /// İş nesnesinin kullandığı veri erişim nesnesi.
+        /// </summary>
+        public TIKWebAccessBase IKWebAccess { get; }
+        /// <summary>
+        /// TIKWebBsnBase nesnesini serbest bırakır.
+        /// </summary>
+        public virtual void Dispose()
+        {
+            // IKWebAccess is handed in by the caller, who disposes it.
+        }
  #region TComboFunctions
  /// <summary>
  /// TComboFunctions nesnesinin delphi deki kontarlararını içerir.
@@ -66,6 +88,10 @@ namespace Business
 		    [System.Runtime.InteropServices.ComVisible(false),CLSCompliant(false)]	
 			public new partial class MetaTComboFunctions : Borland.Delphi.__na21253d601aa31a4612b438b
 			{
+			/// <summary>
+			/// TComboFunctions sınıf referansı.
+			/// </summary>
+			public static MetaTComboFunctions Instance;
 			/// <summary>
 			/// TComboFunctions Objesi
 			/// </summary>

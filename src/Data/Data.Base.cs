@@ -24,6 +24,10 @@ namespace Data
 	public new partial class MetaTGenelPrm : TIKWebBase.MetaTIKWebBase
 	{
         /// <summary>
+        /// TGenelPrm sınıf referansı.
+        /// </summary>
+        public static new MetaTGenelPrm Instance;
+        /// <summary>
         /// TGenelPrm Objesi
         /// </summary>
 		public MetaTGenelPrm():base()
@@ -57,6 +61,12 @@ namespace Data
 			  return result;
 	    }
 	}
+        /// <summary>
+        /// TGenelPrm nesnesini sahibiyle oluşturur.
+        /// </summary>
+        public TGenelPrm(object AOwner) : base(AOwner)
+        {
+        }
 }
  #endregion
 }

@@ -26,6 +26,10 @@ namespace Data
         public partial class MetaTIKWebBase : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TIKWebBase sınıf referansı.
+            /// </summary>
+            public static MetaTIKWebBase Instance;
+            /// <summary>
             /// TIKWebBase Objesi
             /// </summary>
             public MetaTIKWebBase()
@@ -57,6 +61,25 @@ namespace Data
                     new TIKWebBase(AOwner);
                 return result;
             }
+        }
+
+        /// <summary>
+        /// TIKWebBase nesnesini sahibiyle oluşturur.
+        /// </summary>
+        public TIKWebBase(object AOwner)
+        {
+            Owner = AOwner;
+        }
+        /// <summary>
+        /// Nesnenin sahibi.
+        /// </summary>
+        public object Owner { get; }
+        /// <summary>
+        /// TIKWebBase nesnesini serbest bırakır.
+        /// </summary>
+        public virtual void Dispose()
+        {
+            // The owner is not owned by this object and is left as it is.
         }
     }
 }

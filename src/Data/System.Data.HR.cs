@@ -23,6 +23,10 @@ namespace Data
         public new partial class MetaTIKWebBaseHR : TIKWebBase.MetaTIKWebBase
         {
             /// <summary>
+            /// TIKWebBaseHR sınıf referansı.
+            /// </summary>
+            public static new MetaTIKWebBaseHR Instance;
+            /// <summary>
             /// TIKWebBaseHR Objesi
             /// </summary>
             public MetaTIKWebBaseHR()
@@ -57,6 +61,13 @@ namespace Data
                 return result;
             }
         }
+
+        /// <summary>
+        /// TIKWebBaseHR nesnesini sahibiyle oluşturur.
+        /// </summary>
+        public TIKWebBaseHR(object AOwner) : base(AOwner)
+        {
+        }
     }
     #endregion
 
@@ -73,6 +84,10 @@ namespace Data
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTLookUpInfo : Borland.Delphi.__na21253d601aa31a4612b438b
         {
+            /// <summary>
+            /// TLookUpInfo sınıf referansı.
+            /// </summary>
+            public static MetaTLookUpInfo Instance;
             /// <summary>
             /// TLookUpInfo Objesi
             /// </summary>
@@ -118,6 +133,10 @@ namespace Data
         public new partial class MetaTGenelPrmHR : TGenelPrm.MetaTGenelPrm
         {
             /// <summary>
+            /// TGenelPrmHR sınıf referansı.
+            /// </summary>
+            public static new MetaTGenelPrmHR Instance;
+            /// <summary>
             /// TGenelPrmHR Objesi
             /// </summary>
             public MetaTGenelPrmHR()
@@ -150,6 +169,13 @@ namespace Data
                     new TGenelPrmHR(AOwner);
                 return result;
             }
+        }
+
+        /// <summary>
+        /// TGenelPrmHR nesnesini sahibiyle oluşturur.
+        /// </summary>
+        public TGenelPrmHR(object AOwner) : base(AOwner)
+        {
         }
     }
     #endregion

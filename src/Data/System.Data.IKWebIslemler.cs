@@ -25,6 +25,10 @@ namespace Data
         public new partial class MetaTIKWebIslemler : TIKWebBaseHR.MetaTIKWebBaseHR
         {
             /// <summary>
+            /// TIKWebIslemler sınıf referansı.
+            /// </summary>
+            public static new MetaTIKWebIslemler Instance;
+            /// <summary>
             /// TIKWebIslemler Objesi
             /// </summary>
             public MetaTIKWebIslemler()
@@ -56,6 +60,18 @@ namespace Data
                 return result;
             }
         }
+
+        /// <summary>
+        /// TIKWebIslemler nesnesini sahibi ve filtre ayarlarıyla oluşturur.
+        /// </summary>
+        public TIKWebIslemler(object AOwner, TFilterConfig FConfig) : base(AOwner)
+        {
+            Config = FConfig;
+        }
+        /// <summary>
+        /// İşlemlerin kullandığı filtre ayarları.
+        /// </summary>
+        public TFilterConfig Config { get; }
     }
     #endregion
 
@@ -72,6 +88,10 @@ namespace Data
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTIKWebIslemlerMSSQL : TIKWebIslemler.MetaTIKWebIslemler
         {
+            /// <summary>
+            /// TIKWebIslemlerMSSQL sınıf referansı.
+            /// </summary>
+            public static new MetaTIKWebIslemlerMSSQL Instance;
             /// <summary>
             /// TIKWebIslemlerMSSQL Objesi
             /// </summary>
@@ -106,6 +126,13 @@ namespace Data
                 return result;
             }
         }
+
+        /// <summary>
+        /// TIKWebIslemlerMSSQL nesnesini sahibi ve filtre ayarlarıyla oluşturur.
+        /// </summary>
+        public TIKWebIslemlerMSSQL(object AOwner, TFilterConfig FConfig) : base(AOwner, FConfig)
+        {
+        }
     }
     #endregion
 
@@ -122,6 +149,10 @@ namespace Data
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTIKWebIslemlerORA : TIKWebIslemler.MetaTIKWebIslemler
         {
+            /// <summary>
+            /// TIKWebIslemlerORA sınıf referansı.
+            /// </summary>
+            public static new MetaTIKWebIslemlerORA Instance;
             /// <summary>
             /// TIKWebIslemlerORA Objesi
             /// </summary>
@@ -153,6 +184,13 @@ namespace Data
                     new TIKWebIslemlerORA(AOwner, FConfig);
                 return result;
             }
+        }
+
+        /// <summary>
+        /// TIKWebIslemlerORA nesnesini sahibi ve filtre ayarlarıyla oluşturur.
+        /// </summary>
+        public TIKWebIslemlerORA(object AOwner, TFilterConfig FConfig) : base(AOwner, FConfig)
+        {
         }
     }
     #endregion

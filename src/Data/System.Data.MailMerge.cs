@@ -23,6 +23,10 @@ namespace Data
         public new partial class MetaTIKWebMailMerge : TIKWebBaseHR.MetaTIKWebBaseHR
         {
             /// <summary>
+            /// TIKWebMailMerge sınıf referansı.
+            /// </summary>
+            public static new MetaTIKWebMailMerge Instance;
+            /// <summary>
             /// TIKWebMailMerge Objesi
             /// </summary>
             public MetaTIKWebMailMerge()
@@ -56,6 +60,13 @@ namespace Data
                 return result;
             }
         }
+
+        /// <summary>
+        /// TIKWebMailMerge nesnesini sahibiyle oluşturur.
+        /// </summary>
+        public TIKWebMailMerge(object AOwner) : base(AOwner)
+        {
+        }
     }
     #endregion
 
@@ -72,6 +83,10 @@ namespace Data
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTIKWebMailMergeMSSQL : TIKWebMailMerge.MetaTIKWebMailMerge
         {
+            /// <summary>
+            /// TIKWebMailMergeMSSQL sınıf referansı.
+            /// </summary>
+            public static new MetaTIKWebMailMergeMSSQL Instance;
             /// <summary>
             /// TIKWebMailMergeMSSQL Objesi
             /// </summary>
@@ -106,6 +121,13 @@ namespace Data
                 return result;
             }
         }
+
+        /// <summary>
+        /// TIKWebMailMergeMSSQL nesnesini sahibiyle oluşturur.
+        /// </summary>
+        public TIKWebMailMergeMSSQL(object AOwner) : base(AOwner)
+        {
+        }
     }
     #endregion
 
@@ -122,6 +144,10 @@ namespace Data
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTIKWebMailMergeORA : TIKWebMailMerge.MetaTIKWebMailMerge
         {
+            /// <summary>
+            /// TIKWebMailMergeORA sınıf referansı.
+            /// </summary>
+            public static new MetaTIKWebMailMergeORA Instance;
             /// <summary>
             /// TIKWebMailMergeORA Objesi
             /// </summary>
@@ -154,6 +180,13 @@ namespace Data
                     new TIKWebMailMergeORA(AOwner);
                 return result;
             }
+        }
+
+        /// <summary>
+        /// TIKWebMailMergeORA nesnesini sahibiyle oluşturur.
+        /// </summary>
+        public TIKWebMailMergeORA(object AOwner) : base(AOwner)
+        {
         }
     }
     #endregion

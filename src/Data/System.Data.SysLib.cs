@@ -27,6 +27,10 @@ namespace Data
         public partial class MetaTNetSysLib : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TNetSysLib sınıf referansı.
+            /// </summary>
+            public static MetaTNetSysLib Instance;
+            /// <summary>
             /// TNetSysLib Objesi
             /// </summary>
             public MetaTNetSysLib()
@@ -57,6 +61,25 @@ namespace Data
                     new TNetSysLib(Owner);
                 return result;
             }
+        }
+
+        /// <summary>
+        /// TNetSysLib nesnesini sahibiyle oluşturur.
+        /// </summary>
+        public TNetSysLib(object Owner)
+        {
+            this.Owner = Owner;
+        }
+        /// <summary>
+        /// Nesnenin sahibi.
+        /// </summary>
+        public object Owner { get; }
+        /// <summary>
+        /// TNetSysLib nesnesini serbest bırakır.
+        /// </summary>
+        public void Dispose()
+        {
+            // The owner is not owned by this object and is left as it is.
         }
     }
     #endregion

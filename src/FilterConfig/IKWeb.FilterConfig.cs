@@ -19,6 +19,10 @@ namespace FilterConfig
         public new partial class MetaTFilterXMLParser : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TFilterXMLParser sınıf referansı.
+            /// </summary>
+            public static MetaTFilterXMLParser Instance;
+            /// <summary>
             /// TFilterXMLParser Objesi
             /// </summary>
             public MetaTFilterXMLParser()
@@ -48,6 +52,18 @@ namespace FilterConfig
                 return result;
             }
         }
+
+        /// <summary>
+        /// TFilterXMLParser nesnesini XML içeriğiyle oluşturur.
+        /// </summary>
+        public TFilterXMLParser(string Content)
+        {
+            this.Content = Content;
+        }
+        /// <summary>
+        /// Ayrıştırılacak XML içeriği.
+        /// </summary>
+        public string Content { get; }
     }
     #endregion
 
@@ -64,6 +80,10 @@ namespace FilterConfig
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTFilterConfig : Borland.Delphi.__na21253d601aa31a4612b438b
         {
+            /// <summary>
+            /// TFilterConfig sınıf referansı.
+            /// </summary>
+            public static MetaTFilterConfig Instance;
             /// <summary>
             /// TFilterConfig Objesi
             /// </summary>
@@ -95,6 +115,23 @@ namespace FilterConfig
                 return result;
             }
         }
+
+        /// <summary>
+        /// TFilterConfig nesnesini ayar metni ve NIK nesnesiyle oluşturur.
+        /// </summary>
+        public TFilterConfig(string ConfigStr, nikopenx50.INIK yeniNIK)
+        {
+            this.ConfigStr = ConfigStr;
+            YeniNIK = yeniNIK;
+        }
+        /// <summary>
+        /// Filtre ayar metni.
+        /// </summary>
+        public string ConfigStr { get; }
+        /// <summary>
+        /// Filtrelerin kullandığı NIK nesnesi.
+        /// </summary>
+        public nikopenx50.INIK YeniNIK { get; }
     }
     #endregion
 }

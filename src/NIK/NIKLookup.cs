@@ -30,6 +30,10 @@ namespace NIK
         public new partial class MetaTNetLookupCol : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TNetLookupCol sınıf referansı.
+            /// </summary>
+            public static MetaTNetLookupCol Instance;
+            /// <summary>
             /// TNetLookupCol Objesi
             /// </summary>
             public MetaTNetLookupCol()
@@ -78,6 +82,10 @@ namespace NIK
         public new partial class MetaTNetCollection : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TNetCollection sınıf referansı.
+            /// </summary>
+            public static MetaTNetCollection Instance;
+            /// <summary>
             /// TNetCollection Objesi
             /// </summary>
             public MetaTNetCollection()
@@ -125,6 +133,10 @@ namespace NIK
         public new partial class MetaTNIKLookup : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TNIKLookup sınıf referansı.
+            /// </summary>
+            public static MetaTNIKLookup Instance;
+            /// <summary>
             /// TNIKLookup Objesi
             /// </summary>
             public MetaTNIKLookup()
@@ -155,6 +167,20 @@ namespace NIK
                     new TNIKLookup();
                 return result;
             }
+        }
+
+        /// <summary>
+        /// TNIKLookup nesnesinin bir kopyasını oluşturur.
+        /// </summary>
+        public object Clone()
+        {
+            // The button's properties live in its view state, so copying the state bag copies
+            // them; the copy joins no page or control tree.
+            TNIKLookup result = (TNIKLookup)TNIKLookup.MetaTNIKLookup.Instance.__n44d8890f883820620ec58307();
+            foreach (string Key in ViewState.Keys)
+                result.ViewState[Key] = ViewState[Key];
+            result.ID = ID;
+            return result;
         }
     }
     #endregion

@@ -27,6 +27,10 @@ namespace NumericTextbox
         public new partial class MetaTNumericTextbox : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TNumericTextbox sınıf referansı.
+            /// </summary>
+            public static MetaTNumericTextbox Instance;
+            /// <summary>
             /// TNumericTextbox Objesi
             /// </summary>
             public MetaTNumericTextbox()
@@ -58,6 +62,19 @@ namespace NumericTextbox
                 return result;
             }
         }
+
+        /// <summary>
+        /// TNumericTextbox nesnesini sayfa ve veri tipiyle oluşturur.
+        /// </summary>
+        public TNumericTextbox(Page parentPage, byte _dataType) : base()
+        {
+            Page = parentPage;
+            DataType = _dataType;
+        }
+        /// <summary>
+        /// Kutunun kabul ettiği sayısal veri tipi.
+        /// </summary>
+        public byte DataType { get; }
     }
     #endregion
 }

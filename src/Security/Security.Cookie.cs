@@ -23,6 +23,10 @@ namespace Security
         public new partial class MetaTSecurityCookie : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TSecurityCookie sınıf referansı.
+            /// </summary>
+            public static MetaTSecurityCookie Instance;
+            /// <summary>
             /// TSecurityCookie Objesi
             /// </summary>
             public MetaTSecurityCookie()
@@ -53,6 +57,23 @@ namespace Security
                 return result;
             }
         }
+
+        /// <summary>
+        /// TSecurityCookie nesnesini istek ve cevapla oluşturur.
+        /// </summary>
+        public TSecurityCookie(HttpRequest CurRequest, HttpResponse CurResponse)
+        {
+            this.CurRequest = CurRequest;
+            this.CurResponse = CurResponse;
+        }
+        /// <summary>
+        /// Çerezin okunduğu istek.
+        /// </summary>
+        public HttpRequest CurRequest { get; }
+        /// <summary>
+        /// Çerezin yazıldığı cevap.
+        /// </summary>
+        public HttpResponse CurResponse { get; }
     }
     #endregion
 }

@@ -19,6 +19,10 @@ namespace Borland.Vcl
         public new partial class MetaTExprNode : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TExprNode sınıf referansı.
+            /// </summary>
+            public static MetaTExprNode Instance;
+            /// <summary>
             /// TExprNode Objesi
             /// </summary>
             public MetaTExprNode()
@@ -65,6 +69,10 @@ namespace Borland.Vcl
         public new partial class MetaTFilterExpr : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TFilterExpr sınıf referansı.
+            /// </summary>
+            public static MetaTFilterExpr Instance;
+            /// <summary>
             /// TFilterExpr Objesi
             /// </summary>
             public MetaTFilterExpr()
@@ -96,6 +104,50 @@ namespace Borland.Vcl
                 return result;
             }
         }
+
+        /// <summary>
+        /// TFilterExpr nesnesini veri kümesi, seçenekler ve alan bilgileriyle oluşturur.
+        /// </summary>
+        public TFilterExpr(TDataSet DataSet, TFilterOptions Options, TParserOptions ParseOptions, string FieldName, TBits DepFields, byte[] FieldMap)
+        {
+            this.DataSet = DataSet;
+            this.Options = Options;
+            this.ParseOptions = ParseOptions;
+            this.FieldName = FieldName;
+            this.DepFields = DepFields;
+            this.FieldMap = FieldMap;
+        }
+        /// <summary>
+        /// Filtrenin uygulandığı veri kümesi.
+        /// </summary>
+        public TDataSet DataSet { get; }
+        /// <summary>
+        /// Filtre seçenekleri.
+        /// </summary>
+        public TFilterOptions Options { get; }
+        /// <summary>
+        /// Ayrıştırma seçenekleri.
+        /// </summary>
+        public TParserOptions ParseOptions { get; }
+        /// <summary>
+        /// Alan adı.
+        /// </summary>
+        public string FieldName { get; }
+        /// <summary>
+        /// İfadenin bağlı olduğu alanlar.
+        /// </summary>
+        public TBits DepFields { get; }
+        /// <summary>
+        /// Alan eşlemesi.
+        /// </summary>
+        public byte[] FieldMap { get; }
+        /// <summary>
+        /// TFilterExpr nesnesini serbest bırakır.
+        /// </summary>
+        public void Dispose()
+        {
+            // The data set, bits and field map are the caller's and are left as they are.
+        }
     }
     #endregion
 
@@ -112,6 +164,10 @@ namespace Borland.Vcl
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTExprParser : Borland.Delphi.__na21253d601aa31a4612b438b
         {
+            /// <summary>
+            /// TExprParser sınıf referansı.
+            /// </summary>
+            public static MetaTExprParser Instance;
             /// <summary>
             /// TExprParser Objesi
             /// </summary>
@@ -142,6 +198,55 @@ namespace Borland.Vcl
                     new TExprParser(DataSet, Text, Options, ParserOptions, FieldName, DepFields, FieldMap);
                 return result;
             }
+        }
+
+        /// <summary>
+        /// TExprParser nesnesini veri kümesi, ifade metni, seçenekler ve alan bilgileriyle oluşturur.
+        /// </summary>
+        public TExprParser(TDataSet DataSet, string Text, TFilterOptions Options, TParserOptions ParserOptions, string FieldName, TBits DepFields, byte[] FieldMap)
+        {
+            this.DataSet = DataSet;
+            this.Text = Text;
+            this.Options = Options;
+            this.ParserOptions = ParserOptions;
+            this.FieldName = FieldName;
+            this.DepFields = DepFields;
+            this.FieldMap = FieldMap;
+        }
+        /// <summary>
+        /// İfadenin ait olduğu veri kümesi.
+        /// </summary>
+        public TDataSet DataSet { get; }
+        /// <summary>
+        /// Ayrıştırılacak ifade metni.
+        /// </summary>
+        public string Text { get; }
+        /// <summary>
+        /// Filtre seçenekleri.
+        /// </summary>
+        public TFilterOptions Options { get; }
+        /// <summary>
+        /// Ayrıştırma seçenekleri.
+        /// </summary>
+        public TParserOptions ParserOptions { get; }
+        /// <summary>
+        /// Alan adı.
+        /// </summary>
+        public string FieldName { get; }
+        /// <summary>
+        /// İfadenin bağlı olduğu alanlar.
+        /// </summary>
+        public TBits DepFields { get; }
+        /// <summary>
+        /// Alan eşlemesi.
+        /// </summary>
+        public byte[] FieldMap { get; }
+        /// <summary>
+        /// TExprParser nesnesini serbest bırakır.
+        /// </summary>
+        public void Dispose()
+        {
+            // The data set, bits and field map are the caller's and are left as they are.
         }
     }
     #endregion

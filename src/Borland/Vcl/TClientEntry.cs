@@ -21,6 +21,10 @@ namespace Borland.Vcl
         public new partial class MetaTClientEntry : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TClientEntry sınıf referansı.
+            /// </summary>
+            public static MetaTClientEntry Instance;
+            /// <summary>
             /// TClientEntry Objesi
             /// </summary>
             public MetaTClientEntry()
@@ -51,6 +55,23 @@ namespace Borland.Vcl
                 return result;
             }
         }
+
+        /// <summary>
+        /// TClientEntry nesnesini istemci ve olayla oluşturur.
+        /// </summary>
+        public TClientEntry(object AClient, TConnectChangeEvent AEvent)
+        {
+            Client = AClient;
+            Event = AEvent;
+        }
+        /// <summary>
+        /// Kayıtlı istemci.
+        /// </summary>
+        public object Client { get; }
+        /// <summary>
+        /// Bağlantı değiştiğinde çağrılacak olay.
+        /// </summary>
+        public TConnectChangeEvent Event { get; }
     }
     #endregion
 }

@@ -19,6 +19,10 @@ namespace Borland.Vcl
         public new partial class MetaTParam : TCollectionItem.__n60825413b35711fca7359582
         {
             /// <summary>
+            /// TParam sınıf referansı.
+            /// </summary>
+            public static MetaTParam Instance;
+            /// <summary>
             /// TParam Objesi
             /// </summary>
             public MetaTParam()
@@ -69,6 +73,24 @@ namespace Borland.Vcl
                 return result;
             }
         }
+
+        /// <summary>
+        /// TParam nesnesini koleksiyona katarak oluşturur.
+        /// </summary>
+        public TParam(TCollection Collection) : base(Collection)
+        {
+        }
+        /// <summary>
+        /// TParam nesnesini parametre listesine verilen tiple katarak oluşturur.
+        /// </summary>
+        public TParam(TParams AParams, TParamType AParamType) : base(AParams)
+        {
+            ParamType = AParamType;
+        }
+        /// <summary>
+        /// Parametre tipi.
+        /// </summary>
+        public TParamType ParamType { get; }
     }
 
     #endregion
@@ -86,6 +108,10 @@ namespace Borland.Vcl
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTIndexDef : TNamedItem.bx
         {
+            /// <summary>
+            /// TIndexDef sınıf referansı.
+            /// </summary>
+            public static MetaTIndexDef Instance;
             /// <summary>
             /// TIndexDef Objesi
             /// </summary>
@@ -135,6 +161,30 @@ namespace Borland.Vcl
                 return result;
             }
         }
+
+        /// <summary>
+        /// TIndexDef nesnesini koleksiyona katarak oluşturur.
+        /// </summary>
+        public TIndexDef(TCollection Collection) : base(Collection)
+        {
+        }
+        /// <summary>
+        /// TIndexDef nesnesini ad, alanlar ve seçeneklerle indeks listesine katarak oluşturur.
+        /// </summary>
+        public TIndexDef(TIndexDefs Owner, string Name, string Fields, TIndexOptions Options) : base(Owner)
+        {
+            this.Name = Name;
+            this.Fields = Fields;
+            this.Options = Options;
+        }
+        /// <summary>
+        /// İndeksin alanları.
+        /// </summary>
+        public string Fields { get; }
+        /// <summary>
+        /// İndeks seçenekleri.
+        /// </summary>
+        public TIndexOptions Options { get; }
     }
     #endregion
 
@@ -151,6 +201,10 @@ namespace Borland.Vcl
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaEUpdateError : EDatabaseError.br
         {
+            /// <summary>
+            /// EUpdateError sınıf referansı.
+            /// </summary>
+            public static MetaEUpdateError Instance;
             /// <summary>
             /// EUpdateError Objesi
             /// </summary>
@@ -186,6 +240,35 @@ namespace Borland.Vcl
                 return result;
             }
         }
+
+        /// <summary>
+        /// EUpdateError nesnesini hata mesajı, bağlam, hata kodları ve asıl hatayla oluşturur.
+        /// </summary>
+        public EUpdateError(string NativeError, string Context, int ErrCode, int PrevError, Exception E) : base(NativeError, E)
+        {
+            this.Context = Context;
+            this.ErrCode = ErrCode;
+            this.PrevError = PrevError;
+        }
+        /// <summary>
+        /// Hatanın oluştuğu bağlam.
+        /// </summary>
+        public string Context { get; }
+        /// <summary>
+        /// Hata kodu.
+        /// </summary>
+        public int ErrCode { get; }
+        /// <summary>
+        /// Önceki hata kodu.
+        /// </summary>
+        public int PrevError { get; }
+        /// <summary>
+        /// EUpdateError nesnesini serbest bırakır.
+        /// </summary>
+        public void Dispose()
+        {
+            // The original error E stays reachable as InnerException and is not released here.
+        }
     }
     #endregion
 
@@ -202,6 +285,10 @@ namespace Borland.Vcl
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTDBBufferList : Borland.Delphi.__na21253d601aa31a4612b438b
         {
+            /// <summary>
+            /// TDBBufferList sınıf referansı.
+            /// </summary>
+            public static MetaTDBBufferList Instance;
             /// <summary>
             /// TDBBufferList Objesi
             /// </summary>
@@ -234,6 +321,14 @@ namespace Borland.Vcl
                 return result;
             }
         }
+
+        /// <summary>
+        /// TDBBufferList nesnesini serbest bırakır.
+        /// </summary>
+        public void Dispose()
+        {
+            // The list holds no buffers of its own in this library.
+        }
     }
     #endregion
 
@@ -249,6 +344,10 @@ namespace Borland.Vcl
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
         public new partial class MetaTDBScreenApplication : Borland.Delphi.__na21253d601aa31a4612b438b
         {
+            /// <summary>
+            /// TDBScreenApplication sınıf referansı.
+            /// </summary>
+            public static MetaTDBScreenApplication Instance;
             /// <summary>
             /// TDBScreenApplication Objesi
             /// </summary>

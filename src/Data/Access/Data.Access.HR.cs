@@ -20,6 +20,10 @@ namespace Data.Access
         public new partial class MetaTIKWebAccessHR : TIKWebAccessBase.MetaTIKWebAccessBase
         {
             /// <summary>
+            /// TIKWebAccessHR sınıf referansı.
+            /// </summary>
+            public static new MetaTIKWebAccessHR Instance;
+            /// <summary>
             /// TIKWebAccessHR Objesi
             /// </summary>
             public MetaTIKWebAccessHR()
@@ -51,6 +55,14 @@ namespace Data.Access
                     new TIKWebAccessHR(App, CurSession, CreateForUser, CurrPage);
                 return result;
             }
+        }
+
+        /// <summary>
+        /// TIKWebAccessHR nesnesini uygulama, oturum ve sayfa bilgileriyle oluşturur.
+        /// </summary>
+        public TIKWebAccessHR(HttpApplicationState App, HttpSessionState CurSession, bool CreateForUser, Page CurrPage)
+            : base(App, CurSession, CreateForUser, CurrPage)
+        {
         }
     }
     #endregion

@@ -19,6 +19,10 @@ namespace Data.Access
         public partial class MetaTIKWebAccessBase : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
+            /// TIKWebAccessBase sınıf referansı.
+            /// </summary>
+            public static MetaTIKWebAccessBase Instance;
+            /// <summary>
             /// TIKWebAccessBase Objesi
             /// </summary>
             public MetaTIKWebAccessBase()
@@ -50,6 +54,40 @@ namespace Data.Access
                     new TIKWebAccessBase(App, CurSession, CreateForUser, CurrPage);
                 return result;
             }
+        }
+
+        /// <summary>
+        /// TIKWebAccessBase nesnesini uygulama, oturum ve sayfa bilgileriyle oluşturur.
+        /// </summary>
+        public TIKWebAccessBase(HttpApplicationState App, HttpSessionState CurSession, bool CreateForUser, Page CurrPage)
+        {
+            this.App = App;
+            this.CurSession = CurSession;
+            this.CreateForUser = CreateForUser;
+            this.CurrPage = CurrPage;
+        }
+        /// <summary>
+        /// Uygulama durumu.
+        /// </summary>
+        public HttpApplicationState App { get; }
+        /// <summary>
+        /// Geçerli oturum.
+        /// </summary>
+        public HttpSessionState CurSession { get; }
+        /// <summary>
+        /// Nesnenin kullanıcı için oluşturulup oluşturulmadığı.
+        /// </summary>
+        public bool CreateForUser { get; }
+        /// <summary>
+        /// Geçerli sayfa.
+        /// </summary>
+        public Page CurrPage { get; }
+        /// <summary>
+        /// TIKWebAccessBase nesnesini serbest bırakır.
+        /// </summary>
+        public virtual void Dispose()
+        {
+            // Application state, session and page belong to ASP.NET, which releases them.
         }
     }
     #endregion
