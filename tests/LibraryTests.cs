@@ -80,6 +80,24 @@ public class LibraryTests
     }
 
     [Fact]
+    public void IslemlerHelpersCreateTheVariantAndTheAbstractBaseIsRefused()
+    {
+        object Owner = new object();
+        var Config = new TFilterConfig("<filters/>", new TestNIK());
+        TIKWebIslemler.MetaTIKWebIslemler Helper = TIKWebIslemlerMSSQL.MetaTIKWebIslemlerMSSQL.Instance;
+        var MSSQL = Assert.IsType<TIKWebIslemlerMSSQL>(Helper.__n44d8890f883820620ec58307(Owner, Config));
+        Assert.Same(Owner, MSSQL.Owner);
+        Assert.Same(Config, MSSQL.Config);
+
+        Helper = TIKWebIslemlerORA.MetaTIKWebIslemlerORA.Instance;
+        var ORA = Assert.IsType<TIKWebIslemlerORA>(Helper.__n44d8890f883820620ec58307(Owner, Config));
+        Assert.Same(Owner, ORA.Owner);
+        Assert.Same(Config, ORA.Config);
+
+        Assert.Throws<MemberAccessException>(() => TIKWebIslemler.MetaTIKWebIslemler.Instance.__n44d8890f883820620ec58307(Owner, Config));
+    }
+
+    [Fact]
     public void AccessHelperCreatesHRObjectKeepingStateSessionFlagAndPage()
     {
         var Context = new HttpContext(new HttpRequest("a.aspx", "http://localhost/a.aspx", ""), new HttpResponse(new StringWriter()));

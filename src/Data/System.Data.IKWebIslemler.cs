@@ -117,7 +117,7 @@ namespace Data
             /// <summary>
             /// TIKWebIslemlerMSSQL objesinden spesifik bir nesne oluşturur.
             /// </summary>
-            public virtual object __n44d8890f883820620ec58307(object AOwner, TFilterConfig FConfig)
+            public override object __n44d8890f883820620ec58307(object AOwner, TFilterConfig FConfig)
             {
                 // Builds the MSSQL variant. AOwner and FConfig pass through unchecked, so a null
                 // FConfig reaches the constructor as it is.
@@ -177,7 +177,7 @@ namespace Data
             /// <summary>
             /// TIKWebIslemlerORA objesinden spesifik bir nesne oluşturur.
             /// </summary>
-            public virtual object __n44d8890f883820620ec58307(object AOwner, TFilterConfig FConfig)
+            public override object __n44d8890f883820620ec58307(object AOwner, TFilterConfig FConfig)
             {
                 // Builds the ORA variant. AOwner and FConfig go straight to the constructor.
                 object result =
