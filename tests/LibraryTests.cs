@@ -80,7 +80,7 @@ public class LibraryTests
     }
 
     [Fact]
-    public void IslemlerHelpersCreateTheVariantAndTheAbstractBaseIsRefused()
+    public void IslemlerHelpersCreateTheVariantAndTheBase()
     {
         object Owner = new object();
         var Config = new TFilterConfig("<filters/>", new TestNIK());
@@ -94,7 +94,9 @@ public class LibraryTests
         Assert.Same(Owner, ORA.Owner);
         Assert.Same(Config, ORA.Config);
 
-        Assert.Throws<MemberAccessException>(() => TIKWebIslemler.MetaTIKWebIslemler.Instance.__n44d8890f883820620ec58307(Owner, Config));
+        var Base = Assert.IsType<TIKWebIslemler>(TIKWebIslemler.MetaTIKWebIslemler.Instance.__n44d8890f883820620ec58307(Owner, Config));
+        Assert.Same(Owner, Base.Owner);
+        Assert.Same(Config, Base.Config);
     }
 
     [Fact]
@@ -113,8 +115,8 @@ public class LibraryTests
         Assert.True(Access.CreateForUser);
         Assert.Same(CurrPage, Access.CurrPage);
 
-        // TIKWebBsnBase is abstract: its helper cannot build one.
-        Assert.Throws<MemberAccessException>(() => TIKWebBsnBase.MetaTIKWebBsnBase.Instance.__n44d8890f883820620ec58307(Access));
+        var Bsn = Assert.IsType<TIKWebBsnBase>(TIKWebBsnBase.MetaTIKWebBsnBase.Instance.__n44d8890f883820620ec58307(Access));
+        Assert.Same(Access, Bsn.IKWebAccess);
     }
 
     [Fact]

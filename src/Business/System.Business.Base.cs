@@ -15,7 +15,7 @@ namespace Business
     /// TIKWebBsnBase nesnesinin delphi deki kontarlararını içerir.
     /// </summary>
     [Borland.Delphi.TUnitName("Business.Base")]    
-    public abstract partial class TIKWebBsnBase : IDisposable
+    public partial class TIKWebBsnBase : IDisposable
     {
           /// <summary>
     /// TIKWebBsnBase nesnesinin delphideki static fieldlarını ve properylerini içerir .
@@ -33,8 +33,7 @@ namespace Business
             /// </summary>
             public MetaTIKWebBsnBase()
             {
-                // TIKWebBsnBase is abstract. The helper records its type even though the type
-                // cannot be constructed directly.
+                // The helper records TIKWebBsnBase's type, and its creator builds one.
                 base.FInstanceTypeHandle = typeof(TIKWebBsnBase).TypeHandle; 
             }
             /// <summary>

@@ -16,7 +16,7 @@ namespace Data
     /// TIKWebIslemler nesnesinin delphi deki kontarlararını içerir.
     /// </summary>
     [Borland.Delphi.TUnitName("Data.IKWebIslem")]
-    public abstract partial class TIKWebIslemler : TIKWebBaseHR
+    public partial class TIKWebIslemler : TIKWebBaseHR
     {
         /// <summary>
         /// TIKWebIslemler nesnesinin delphideki static fieldlarını ve properylerini içerir .
@@ -33,7 +33,7 @@ namespace Data
             /// </summary>
             public MetaTIKWebIslemler()
             {
-                // TIKWebIslemler is abstract and sits between TIKWebBaseHR and its MSSQL and ORA
+                // TIKWebIslemler sits between TIKWebBaseHR and its MSSQL and ORA
                 // variants. Before this line, the base constructors stored typeof(TIKWebBase) and
                 // then typeof(TIKWebBaseHR), and both are replaced here.
                 base.FInstanceTypeHandle = typeof(TIKWebIslemler).TypeHandle;
