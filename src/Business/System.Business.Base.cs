@@ -53,7 +53,7 @@ namespace Business
                 public virtual object __n44d8890f883820620ec58307(TIKWebAccessBase IKWebAccess)
                 {
 			    object result = 
-				Activator.CreateInstance(typeof(TIKWebBsnBase), IKWebAccess);
+				new TIKWebBsnBase(IKWebAccess);
 				return result;
 			    }
 		}

@@ -56,7 +56,7 @@ namespace Data
             public virtual object __n44d8890f883820620ec58307(object AOwner, TFilterConfig FConfig)
             {
                 object result =
-                    Activator.CreateInstance(typeof(TIKWebIslemler), AOwner, FConfig);
+                    new TIKWebIslemler(AOwner, FConfig);
                 return result;
             }
         }
