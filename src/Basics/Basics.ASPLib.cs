@@ -52,9 +52,7 @@ namespace Basics
             public virtual object __n44d8890f883820620ec58307()
             {
                 // Each call returns a new TASPLib, and no shared instance is kept.
-                object result =
-                    new TASPLib();
-                return result;
+                return new TASPLib();
             }
         }
     }

@@ -55,9 +55,7 @@ namespace Basics
                 // SrcPage and BtnCap carry DefaultParameterValue("") without OptionalAttribute, so
                 // C# callers still pass all three arguments. Like the other overloads, this only
                 // builds the exception and never throws it.
-                object result =
-                    new TNetException(Msg, SrcPage, BtnCap);
-                return result;
+                return new TNetException(Msg, SrcPage, BtnCap);
             }
             /// <summary>
             /// TNetException objesinden spesifik bir nesne oluşturur.
@@ -66,27 +64,21 @@ namespace Basics
             {
                 // This overload and the next two follow the standard Exception constructor shapes:
                 // no arguments, a message, and a message with an inner exception.
-                object result =
-                    new TNetException();
-                return result;
+                return new TNetException();
             }
             /// <summary>
             /// TNetException objesinden spesifik bir nesne oluşturur.
             /// </summary>
             public virtual object __n44d8890f883820620ec58307(string message)
             {
-                object result =
-                    new TNetException(message);
-                return result;
+                return new TNetException(message);
             }
             /// <summary>
             /// TNetException objesinden spesifik bir nesne oluşturur.
             /// </summary>
             public virtual object __n44d8890f883820620ec58307(string message, Exception innerException)
             {
-                object result =
-                    new TNetException(message, innerException);
-                return result;
+                return new TNetException(message, innerException);
             }
         }
 
@@ -167,9 +159,7 @@ namespace Basics
             public virtual object __n44d8890f883820620ec58307()
             {
                 // Each call returns a new, separate THolidayInfo.
-                object result =
-                    new THolidayInfo();
-                return result;
+                return new THolidayInfo();
             }
         }
     }

@@ -48,9 +48,7 @@ namespace Basics
             public virtual object __n44d8890f883820620ec58307()
             {
                 // Each call returns a new THTMLLib.
-                object result =
-                    new THTMLLib();
-                return result;
+                return new THTMLLib();
             }
         }
     }

@@ -52,9 +52,7 @@ namespace Business
             /// </summary>
                 public virtual object __n44d8890f883820620ec58307(TIKWebAccessBase IKWebAccess)
                 {
-			    object result = 
-				new TIKWebBsnBase(IKWebAccess);
-				return result;
+			    return new TIKWebBsnBase(IKWebAccess);
 			    }
 		}
         /// <summary>
@@ -118,9 +116,7 @@ namespace Business
 		    {
 		    // TComboFunctions is internal, so this public creator is usable only inside the
 		    // assembly.
-		    object result = 
-		    new TIKWebBsnBase.TComboFunctions();
-		     return result;
+		    return new TIKWebBsnBase.TComboFunctions();
 		     }
 		    }
 

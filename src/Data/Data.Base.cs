@@ -56,9 +56,7 @@ namespace Data
 		{
 			 // Overrides the AOwner overload, so a MetaTIKWebBase reference that points to this
 			 // helper creates a TGenelPrm.
-			 object result = 
-			new TGenelPrm(AOwner);
-			  return result;
+			 return new TGenelPrm(AOwner);
 	    }
 	}
         /// <summary>

@@ -57,9 +57,7 @@ namespace Data
             {
                 // This method is virtual, so each derived helper's override returns its own type
                 // from the same call.
-                object result =
-                    new TIKWebBase(AOwner);
-                return result;
+                return new TIKWebBase(AOwner);
             }
         }
 

@@ -56,9 +56,7 @@ namespace Data
             {
                 // Overrides the AOwner overload, so creating through a MetaTIKWebBase reference
                 // that points to this helper yields a TIKWebBaseHR.
-                object result =
-                    new TIKWebBaseHR(AOwner);
-                return result;
+                return new TIKWebBaseHR(AOwner);
             }
         }
 
@@ -111,9 +109,7 @@ namespace Data
             public virtual object __n44d8890f883820620ec58307()
             {
                 // Each call returns a new, separate TLookUpInfo.
-                object result =
-                    new TLookUpInfo();
-                return result;
+                return new TLookUpInfo();
             }
         }
     }
@@ -165,9 +161,7 @@ namespace Data
             {
                 // Overrides the AOwner overload, so creating through a MetaTGenelPrm or
                 // MetaTIKWebBase reference that points to this helper yields a TGenelPrmHR.
-                object result =
-                    new TGenelPrmHR(AOwner);
-                return result;
+                return new TGenelPrmHR(AOwner);
             }
         }
 

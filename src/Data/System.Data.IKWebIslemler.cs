@@ -55,9 +55,7 @@ namespace Data
             /// </summary>
             public virtual object __n44d8890f883820620ec58307(object AOwner, TFilterConfig FConfig)
             {
-                object result =
-                    new TIKWebIslemler(AOwner, FConfig);
-                return result;
+                return new TIKWebIslemler(AOwner, FConfig);
             }
         }
 
@@ -121,9 +119,7 @@ namespace Data
             {
                 // Builds the MSSQL variant. AOwner and FConfig pass through unchecked, so a null
                 // FConfig reaches the constructor as it is.
-                object result =
-                    new TIKWebIslemlerMSSQL(AOwner, FConfig);
-                return result;
+                return new TIKWebIslemlerMSSQL(AOwner, FConfig);
             }
         }
 
@@ -180,9 +176,7 @@ namespace Data
             public override object __n44d8890f883820620ec58307(object AOwner, TFilterConfig FConfig)
             {
                 // Builds the ORA variant. AOwner and FConfig go straight to the constructor.
-                object result =
-                    new TIKWebIslemlerORA(AOwner, FConfig);
-                return result;
+                return new TIKWebIslemlerORA(AOwner, FConfig);
             }
         }
 

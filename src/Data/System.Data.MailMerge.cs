@@ -55,9 +55,7 @@ namespace Data
             {
                 // Overrides the AOwner overload, so a TIKWebBaseHR or TIKWebBase helper reference
                 // that points to this helper creates a TIKWebMailMerge.
-                object result =
-                    new TIKWebMailMerge(AOwner);
-                return result;
+                return new TIKWebMailMerge(AOwner);
             }
         }
 
@@ -116,9 +114,7 @@ namespace Data
             {
                 // This is an override, so creating through any helper type up the chain that
                 // points to this helper yields the MSSQL variant.
-                object result =
-                    new TIKWebMailMergeMSSQL(AOwner);
-                return result;
+                return new TIKWebMailMergeMSSQL(AOwner);
             }
         }
 
@@ -176,9 +172,7 @@ namespace Data
             {
                 // This is an override, so creating through any helper type up the chain that
                 // points to this helper yields the ORA variant.
-                object result =
-                    new TIKWebMailMergeORA(AOwner);
-                return result;
+                return new TIKWebMailMergeORA(AOwner);
             }
         }
 

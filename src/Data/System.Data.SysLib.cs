@@ -57,9 +57,7 @@ namespace Data
             {
                 // The helper keeps no reference to the new object, so disposing it falls to the
                 // caller.
-                object result =
-                    new TNetSysLib(Owner);
-                return result;
+                return new TNetSysLib(Owner);
             }
         }
 

@@ -47,9 +47,7 @@ namespace FilterConfig
             {
                 // The helper does not check Content, so null or empty text reaches the constructor
                 // unchanged.
-                object result =
-                    new TFilterXMLParser(Content);
-                return result;
+                return new TFilterXMLParser(Content);
             }
         }
 
@@ -110,9 +108,7 @@ namespace FilterConfig
             {
                 // ConfigStr and yeniNIK go straight to the constructor unchecked, so a null in
                 // either reaches TFilterConfig as it is.
-                object result =
-                    new TFilterConfig(ConfigStr, yeniNIK);
-                return result;
+                return new TFilterConfig(ConfigStr, yeniNIK);
             }
         }
 

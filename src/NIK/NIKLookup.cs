@@ -59,9 +59,7 @@ namespace NIK
             public virtual object __n44d8890f883820620ec58307()
             {
                 // Each call returns a new TNetLookupCol, and the helper keeps no reference to it.
-                object result =
-                    new TNetLookupCol();
-                return result;
+                return new TNetLookupCol();
             }
         }
     }
@@ -108,13 +106,11 @@ namespace NIK
             /// TNetCollection objesinden spesifik bir nesne oluşturur.
             /// </summary>
             public virtual object __n44d8890f883820620ec58307()
-{
-                                                        // Each call returns a new, separate collection, and
-                                                        // no instance is shared between callers.
-                                                        object result =
-                                                         new TNetCollection();
-                                                         return result;
-                                                         }
+            {
+                // Each call returns a new, separate collection, and
+                // no instance is shared between callers.
+                return new TNetCollection();
+            }
         }
     }
     #endregion
@@ -163,9 +159,7 @@ namespace NIK
             {
                 // The new control is only created and returned. The helper adds it to no page or
                 // control tree.
-                object result =
-                    new TNIKLookup();
-                return result;
+                return new TNIKLookup();
             }
         }
 

@@ -57,9 +57,7 @@ namespace NumericTextbox
             {
                 // The helper itself does not add the new control to parentPage's controls.
                 // _dataType is a byte, so it is limited to 0 to 255.
-                object result =
-                    new TNumericTextbox(parentPage, _dataType);
-                return result;
+                return new TNumericTextbox(parentPage, _dataType);
             }
         }
 

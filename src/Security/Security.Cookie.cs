@@ -52,9 +52,7 @@ namespace Security
             {
                 // Each call builds a new object from the request and response it is given. The
                 // helper keeps neither, so each request needs its own call.
-                object result =
-                    new TSecurityCookie(CurRequest, CurResponse);
-                return result;
+                return new TSecurityCookie(CurRequest, CurResponse);
             }
         }
 

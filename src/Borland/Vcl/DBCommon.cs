@@ -47,9 +47,7 @@ namespace Borland.Vcl
             public virtual object __n44d8890f883820620ec58307()
             {
                 // Each call returns a new node, and the helper keeps no reference to it.
-                object result =
-                    new TExprNode();
-                return result;
+                return new TExprNode();
             }
         }
     }
@@ -99,9 +97,7 @@ namespace Borland.Vcl
                 // DepFields and FieldMap reach the constructor as the same references the caller
                 // passed. The helper keeps no reference to the new expression, so disposing it
                 // falls to the caller.
-                object result =
-                    new TFilterExpr(DataSet, Options, ParseOptions, FieldName, DepFields, FieldMap);
-                return result;
+                return new TFilterExpr(DataSet, Options, ParseOptions, FieldName, DepFields, FieldMap);
             }
         }
 
@@ -194,9 +190,7 @@ namespace Borland.Vcl
                 // Text is handed over unchecked along with the data set, options, field name,
                 // dependent-field bits and field map. The caller is the only holder of the
                 // disposable parser.
-                object result =
-                    new TExprParser(DataSet, Text, Options, ParserOptions, FieldName, DepFields, FieldMap);
-                return result;
+                return new TExprParser(DataSet, Text, Options, ParserOptions, FieldName, DepFields, FieldMap);
             }
         }
 

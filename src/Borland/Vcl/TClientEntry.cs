@@ -50,9 +50,7 @@ namespace Borland.Vcl
             {
                 // AClient and AEvent go straight to the constructor, and this helper keeps
                 // neither.
-                object result =
-                    new TClientEntry(AClient, AEvent);
-                return result;
+                return new TClientEntry(AClient, AEvent);
             }
         }
 

@@ -55,9 +55,7 @@ namespace Borland.Vcl
                 // Overrides the collection overload, so a caller holding this helper through its
                 // base helper type still gets a TParam. The result is typed object, and callers
                 // cast it.
-                object result =
-                    new TParam(Collection);
-                return result;
+                return new TParam(Collection);
             }
             /// <summary>
             /// TParam objesinden spesifik bir nesne oluşturur.
@@ -68,9 +66,7 @@ namespace Borland.Vcl
             {
                 // Builds a TParam for AParams with the given parameter type. Both arguments go
                 // straight to the constructor without checks.
-                object result =
-                    new TParam(AParams, AParamType);
-                return result;
+                return new TParam(AParams, AParamType);
             }
         }
 
@@ -143,9 +139,7 @@ namespace Borland.Vcl
             {
                 // Owner, Name, Fields and Options are passed straight to the constructor. This
                 // helper checks none of them.
-                object result =
-                    new TIndexDef(Owner, Name, Fields, Options);
-                return result;
+                return new TIndexDef(Owner, Name, Fields, Options);
             }
             /// <summary>
             /// TIndexDef objesinden spesifik bir nesne oluşturur.
@@ -156,9 +150,7 @@ namespace Borland.Vcl
             {
                 // Overrides the collection overload, so creating through a TNamedItem.bx reference
                 // still yields a TIndexDef.
-                object result =
-                    new TIndexDef(Collection);
-                return result;
+                return new TIndexDef(Collection);
             }
         }
 
@@ -235,9 +227,7 @@ namespace Borland.Vcl
             {
                 // The exception is only built and returned, never thrown here, so the caller
                 // decides whether to raise it. E is passed on as given.
-                object result =
-                    new EUpdateError(NativeError, Context, ErrCode, PrevError, E);
-                return result;
+                return new EUpdateError(NativeError, Context, ErrCode, PrevError, E);
             }
         }
 
@@ -316,9 +306,7 @@ namespace Borland.Vcl
             {
                 // The helper keeps no reference to the new buffer list, so disposing it falls to
                 // the caller.
-                object result =
-                    new TDBBufferList();
-                return result;
+                return new TDBBufferList();
             }
         }
 
@@ -373,9 +361,7 @@ namespace Borland.Vcl
             public virtual object __n44d8890f883820620ec58307()
             {
                 // Each call returns a separate object, and no shared instance is kept.
-                object result =
-                    new TDBScreenApplication();
-                return result;
+                return new TDBScreenApplication();
             }
         }
     }

@@ -51,9 +51,7 @@ namespace Data.Access
                 // Overrides the four-argument overload, so a MetaTIKWebAccessBase reference that
                 // points to this helper creates a TIKWebAccessHR. CurrPage may still be passed as
                 // null.
-                object result =
-                    new TIKWebAccessHR(App, CurSession, CreateForUser, CurrPage);
-                return result;
+                return new TIKWebAccessHR(App, CurSession, CreateForUser, CurrPage);
             }
         }
 

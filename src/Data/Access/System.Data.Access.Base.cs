@@ -50,9 +50,7 @@ namespace Data.Access
                 // CurrPage has DefaultParameterValue(null) without OptionalAttribute, so C#
                 // callers still pass it, null included. MetaTIKWebAccessHR overrides this method,
                 // so a call through this type may return a TIKWebAccessHR.
-                object result =
-                    new TIKWebAccessBase(App, CurSession, CreateForUser, CurrPage);
-                return result;
+                return new TIKWebAccessBase(App, CurSession, CreateForUser, CurrPage);
             }
         }
 
