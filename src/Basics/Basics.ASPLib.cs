@@ -21,7 +21,7 @@ namespace Basics
         /// TASPLib nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTASPLib : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTASPLib : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TASPLib sınıf referansı.

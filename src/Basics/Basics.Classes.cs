@@ -22,7 +22,7 @@ namespace Basics
         /// TNetException nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTNetException : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTNetException : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TNetException sınıf referansı.
@@ -129,7 +129,7 @@ namespace Basics
         /// THolidayInfo nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTHolidayInfo : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTHolidayInfo : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// THolidayInfo sınıf referansı.

@@ -17,7 +17,7 @@ namespace Basics
         /// THTMLLib nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTHTMLLib : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTHTMLLib : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// THTMLLib sınıf referansı.

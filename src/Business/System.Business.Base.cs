@@ -83,7 +83,7 @@ namespace Business
     /// TComboFunctions nesnesinin delphideki static fieldlarını ve properylerini içerir .
     /// </summary>
 		    [System.Runtime.InteropServices.ComVisible(false),CLSCompliant(false)]	
-			public new partial class MetaTComboFunctions : Borland.Delphi.__na21253d601aa31a4612b438b
+			public partial class MetaTComboFunctions : Borland.Delphi.__na21253d601aa31a4612b438b
 			{
 			/// <summary>
 			/// TComboFunctions sınıf referansı.

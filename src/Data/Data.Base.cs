@@ -21,7 +21,7 @@ namespace Data
     /// TGenelPrm nesnesinin delphideki static fieldlarını ve properylerini içerir .
     /// </summary>
 	[System.Runtime.InteropServices.ComVisible(false),CLSCompliant(false)]	
-	public new partial class MetaTGenelPrm : TIKWebBase.MetaTIKWebBase
+	public partial class MetaTGenelPrm : TIKWebBase.MetaTIKWebBase
 	{
         /// <summary>
         /// TGenelPrm sınıf referansı.

@@ -20,7 +20,7 @@ namespace Data
         /// TIKWebBaseHR nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTIKWebBaseHR : TIKWebBase.MetaTIKWebBase
+        public partial class MetaTIKWebBaseHR : TIKWebBase.MetaTIKWebBase
         {
             /// <summary>
             /// TIKWebBaseHR sınıf referansı.
@@ -80,7 +80,7 @@ namespace Data
         /// TLookUpInfo nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTLookUpInfo : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTLookUpInfo : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TLookUpInfo sınıf referansı.
@@ -126,7 +126,7 @@ namespace Data
         /// TGenelPrmHR nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTGenelPrmHR : TGenelPrm.MetaTGenelPrm
+        public partial class MetaTGenelPrmHR : TGenelPrm.MetaTGenelPrm
         {
             /// <summary>
             /// TGenelPrmHR sınıf referansı.

@@ -22,7 +22,7 @@ namespace Data
         /// TIKWebIslemler nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTIKWebIslemler : TIKWebBaseHR.MetaTIKWebBaseHR
+        public partial class MetaTIKWebIslemler : TIKWebBaseHR.MetaTIKWebBaseHR
         {
             /// <summary>
             /// TIKWebIslemler sınıf referansı.
@@ -84,7 +84,7 @@ namespace Data
         /// TIKWebIslemlerMSSQL nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTIKWebIslemlerMSSQL : TIKWebIslemler.MetaTIKWebIslemler
+        public partial class MetaTIKWebIslemlerMSSQL : TIKWebIslemler.MetaTIKWebIslemler
         {
             /// <summary>
             /// TIKWebIslemlerMSSQL sınıf referansı.
@@ -143,7 +143,7 @@ namespace Data
         /// TIKWebIslemlerORA nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTIKWebIslemlerORA : TIKWebIslemler.MetaTIKWebIslemler
+        public partial class MetaTIKWebIslemlerORA : TIKWebIslemler.MetaTIKWebIslemler
         {
             /// <summary>
             /// TIKWebIslemlerORA sınıf referansı.

@@ -20,7 +20,7 @@ namespace Data
         /// TIKWebMailMerge nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTIKWebMailMerge : TIKWebBaseHR.MetaTIKWebBaseHR
+        public partial class MetaTIKWebMailMerge : TIKWebBaseHR.MetaTIKWebBaseHR
         {
             /// <summary>
             /// TIKWebMailMerge sınıf referansı.
@@ -79,7 +79,7 @@ namespace Data
         /// TIKWebMailMergeMSSQL nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTIKWebMailMergeMSSQL : TIKWebMailMerge.MetaTIKWebMailMerge
+        public partial class MetaTIKWebMailMergeMSSQL : TIKWebMailMerge.MetaTIKWebMailMerge
         {
             /// <summary>
             /// TIKWebMailMergeMSSQL sınıf referansı.
@@ -138,7 +138,7 @@ namespace Data
         /// TIKWebMailMergeORA nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTIKWebMailMergeORA : TIKWebMailMerge.MetaTIKWebMailMerge
+        public partial class MetaTIKWebMailMergeORA : TIKWebMailMerge.MetaTIKWebMailMerge
         {
             /// <summary>
             /// TIKWebMailMergeORA sınıf referansı.

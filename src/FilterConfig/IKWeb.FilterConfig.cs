@@ -16,7 +16,7 @@ namespace FilterConfig
         /// TFilterXMLParser nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTFilterXMLParser : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTFilterXMLParser : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TFilterXMLParser sınıf referansı.
@@ -76,7 +76,7 @@ namespace FilterConfig
         /// TFilterConfig nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTFilterConfig : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTFilterConfig : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TFilterConfig sınıf referansı.

@@ -27,7 +27,7 @@ namespace NIK
         /// TNetLookupCol nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTNetLookupCol : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTNetLookupCol : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TNetLookupCol sınıf referansı.
@@ -77,7 +77,7 @@ namespace NIK
         /// TNetCollection nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTNetCollection : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTNetCollection : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TNetCollection sınıf referansı.
@@ -126,7 +126,7 @@ namespace NIK
         /// TNIKLookup nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTNIKLookup : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTNIKLookup : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TNIKLookup sınıf referansı.

@@ -24,7 +24,7 @@ namespace NumericTextbox
         /// TNumericTextbox nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTNumericTextbox : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTNumericTextbox : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TNumericTextbox sınıf referansı.

@@ -20,7 +20,7 @@ namespace Security
         /// TSecurityCookie nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTSecurityCookie : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTSecurityCookie : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TSecurityCookie sınıf referansı.

@@ -16,7 +16,7 @@ namespace Borland.Vcl
         /// TExprNode nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTExprNode : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTExprNode : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TExprNode sınıf referansı.
@@ -64,7 +64,7 @@ namespace Borland.Vcl
         /// TFilterExpr nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTFilterExpr : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTFilterExpr : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TFilterExpr sınıf referansı.
@@ -158,7 +158,7 @@ namespace Borland.Vcl
         /// TExprParser nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTExprParser : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTExprParser : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TExprParser sınıf referansı.

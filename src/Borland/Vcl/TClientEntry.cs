@@ -18,7 +18,7 @@ namespace Borland.Vcl
         /// TClientEntry nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTClientEntry : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTClientEntry : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TClientEntry sınıf referansı.

@@ -16,7 +16,7 @@ namespace Borland.Vcl
         /// TParam nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTParam : TCollectionItem.__n60825413b35711fca7359582
+        public partial class MetaTParam : TCollectionItem.__n60825413b35711fca7359582
         {
             /// <summary>
             /// TParam sınıf referansı.
@@ -102,7 +102,7 @@ namespace Borland.Vcl
         /// TIndexDef nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTIndexDef : TNamedItem.bx
+        public partial class MetaTIndexDef : TNamedItem.bx
         {
             /// <summary>
             /// TIndexDef sınıf referansı.
@@ -191,7 +191,7 @@ namespace Borland.Vcl
         /// EUpdateError nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaEUpdateError : EDatabaseError.br
+        public partial class MetaEUpdateError : EDatabaseError.br
         {
             /// <summary>
             /// EUpdateError sınıf referansı.
@@ -273,7 +273,7 @@ namespace Borland.Vcl
         /// TDBBufferList nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTDBBufferList : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTDBBufferList : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TDBBufferList sınıf referansı.
@@ -330,7 +330,7 @@ namespace Borland.Vcl
         /// TDBScreenApplication nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTDBScreenApplication : Borland.Delphi.__na21253d601aa31a4612b438b
+        public partial class MetaTDBScreenApplication : Borland.Delphi.__na21253d601aa31a4612b438b
         {
             /// <summary>
             /// TDBScreenApplication sınıf referansı.

@@ -17,7 +17,7 @@ namespace Data.Access
         /// TIKWebAccessHR nesnesinin delphideki static fieldlarını ve properylerini içerir .
         /// </summary>
         [System.Runtime.InteropServices.ComVisible(false), CLSCompliant(false)]
-        public new partial class MetaTIKWebAccessHR : TIKWebAccessBase.MetaTIKWebAccessBase
+        public partial class MetaTIKWebAccessHR : TIKWebAccessBase.MetaTIKWebAccessBase
         {
             /// <summary>
             /// TIKWebAccessHR sınıf referansı.
