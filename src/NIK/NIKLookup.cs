@@ -170,7 +170,7 @@ namespace NIK
         {
             // The button's properties live in its view state, so copying the state bag copies
             // them; the copy joins no page or control tree.
-            TNIKLookup result = (TNIKLookup)TNIKLookup.MetaTNIKLookup.Instance.__n44d8890f883820620ec58307();
+            TNIKLookup result = new TNIKLookup();
             foreach (string Key in ViewState.Keys)
                 result.ViewState[Key] = ViewState[Key];
             result.ID = ID;
